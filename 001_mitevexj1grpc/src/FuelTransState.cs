@@ -1,6 +1,6 @@
 /*
  * Wraps a single FuelTrans enum value in its own protobuf message, with copying, equality, hashing
- * and binary read and write. Normal is the starting value and is treated as absent: it is never
+ * and binary read and write. NoTranslation is the starting value and is treated as absent: it is never
  * written, never overrides another value on merge and adds nothing to the hash. WriteTo and
  * MergeFrom(CodedInputStream) route through the stream back into InternalWriteTo and
  * InternalMergeFrom. CalculateSize must agree byte for byte with InternalWriteTo.
@@ -59,9 +59,9 @@ public sealed class FuelTransState : pb::IMessage<FuelTransState>
   /// <summary>Field number for the "value" field.</summary>
   public const int ValueFieldNumber = 1;
   /// <summary>
-  /// Starts as Normal, so a newly built message, or one decoded from empty input, reads as Normal.
+  /// Starts as NoTranslation, so a newly built message, or one decoded from empty input, reads as NoTranslation.
   /// </summary>
-  private global::mitevex.j1grpc.FuelTrans value_ = global::mitevex.j1grpc.FuelTrans.Normal;
+  private global::mitevex.j1grpc.FuelTrans value_ = global::mitevex.j1grpc.FuelTrans.NoTranslation;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public global::mitevex.j1grpc.FuelTrans Value {
@@ -95,8 +95,8 @@ public sealed class FuelTransState : pb::IMessage<FuelTransState>
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public override int GetHashCode() {
     int hash = 1;
-    // Normal is skipped, so a default message hashes to the seed 1.
-    if (Value != global::mitevex.j1grpc.FuelTrans.Normal) hash ^= Value.GetHashCode();
+    // NoTranslation is skipped, so a default message hashes to the seed 1.
+    if (Value != global::mitevex.j1grpc.FuelTrans.NoTranslation) hash ^= Value.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -117,7 +117,7 @@ public sealed class FuelTransState : pb::IMessage<FuelTransState>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (Value != global::mitevex.j1grpc.FuelTrans.Normal) {
+    if (Value != global::mitevex.j1grpc.FuelTrans.NoTranslation) {
       // Tag 8 is field 1 with wire type 0 (1 << 3 | 0), a varint.
       output.WriteRawTag(8);
       // The enum is written as its int value, and as a varint a negative value takes ten bytes.
@@ -132,7 +132,7 @@ public sealed class FuelTransState : pb::IMessage<FuelTransState>
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
   public int CalculateSize() {
     int size = 0;
-    if (Value != global::mitevex.j1grpc.FuelTrans.Normal) {
+    if (Value != global::mitevex.j1grpc.FuelTrans.NoTranslation) {
       // One byte for tag 8 plus the varint size of the value; for example, an enum number below
       // 128 gives 2 bytes in total.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Value);
@@ -149,9 +149,9 @@ public sealed class FuelTransState : pb::IMessage<FuelTransState>
     if (other == null) {
       return;
     }
-    // Merging from a Normal source leaves the current value in place, so a merge cannot reset this
-    // field to Normal.
-    if (other.Value != global::mitevex.j1grpc.FuelTrans.Normal) {
+    // Merging from a NoTranslation source leaves the current value in place, so a merge cannot reset this
+    // field to NoTranslation.
+    if (other.Value != global::mitevex.j1grpc.FuelTrans.NoTranslation) {
       Value = other.Value;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

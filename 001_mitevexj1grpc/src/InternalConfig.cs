@@ -3,7 +3,7 @@
  * the protobuf binary wire format. Values live in private fields behind properties. Parsing goes
  * through InternalMergeFrom and writing goes through InternalWriteTo, and CalculateSize has to
  * agree byte for byte with what InternalWriteTo emits. Scalar fields left at their default (zero,
- * false, zero length or AnalysisMode) are never written, so after a round trip an unset field
+ * false, zero length or DebugMode) are never written, so after a round trip an unset field
  * cannot be told apart from one set to its default. Clone, Equals, GetHashCode and MergeFrom all
  * walk the same sixteen fields plus any unknown fields kept from parsing, so a new field must be
  * added to every one of them.
@@ -198,10 +198,10 @@ public sealed partial class InternalConfig : pb::IMessage<InternalConfig>
   /// <summary>Field number for the "debug_mode" field.</summary>
   public const int DebugModeFieldNumber = 8;
   /// <summary>
-  /// AnalysisMode is this field's default and is skipped in the write, size, hash code and merge
-  /// code, so an explicit AnalysisMode cannot overwrite another mode during MergeFrom.
+  /// DebugMode is this field's default and is skipped in the write, size, hash code and merge
+  /// code, so an explicit DebugMode cannot overwrite another mode during MergeFrom.
   /// </summary>
-  private global::mitevex.j1grpc.WorkingMode debugMode_ = global::mitevex.j1grpc.WorkingMode.AnalysisMode;
+  private global::mitevex.j1grpc.WorkingMode debugMode_ = global::mitevex.j1grpc.WorkingMode.DebugMode;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::mitevex.j1grpc.WorkingMode DebugMode {
@@ -373,7 +373,7 @@ public sealed partial class InternalConfig : pb::IMessage<InternalConfig>
     // also hash equally.
     if (OffsetTC1T != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(OffsetTC1T);
     if (OffsetTC2T != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(OffsetTC2T);
-    if (DebugMode != global::mitevex.j1grpc.WorkingMode.AnalysisMode) hash ^= DebugMode.GetHashCode();
+    if (DebugMode != global::mitevex.j1grpc.WorkingMode.DebugMode) hash ^= DebugMode.GetHashCode();
     hash ^= sensorServiceList_.GetHashCode();
     if (Serialnumberboard.Length != 0) hash ^= Serialnumberboard.GetHashCode();
     if (TestArea.Length != 0) hash ^= TestArea.GetHashCode();
@@ -432,7 +432,7 @@ public sealed partial class InternalConfig : pb::IMessage<InternalConfig>
       output.WriteFloat(OffsetTC2T);
     }
     // The enum goes out as its integer value in varint form; tag 64 is (8 << 3) | 0.
-    if (DebugMode != global::mitevex.j1grpc.WorkingMode.AnalysisMode) {
+    if (DebugMode != global::mitevex.j1grpc.WorkingMode.DebugMode) {
       output.WriteRawTag(64);
       output.WriteEnum((int) DebugMode);
     }
@@ -501,7 +501,7 @@ public sealed partial class InternalConfig : pb::IMessage<InternalConfig>
     if (OffsetTC2T != 0F) {
       size += 1 + 4;
     }
-    if (DebugMode != global::mitevex.j1grpc.WorkingMode.AnalysisMode) {
+    if (DebugMode != global::mitevex.j1grpc.WorkingMode.DebugMode) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DebugMode);
     }
     size += sensorServiceList_.CalculateSize(_repeated_sensorServiceList_codec);
@@ -567,7 +567,7 @@ public sealed partial class InternalConfig : pb::IMessage<InternalConfig>
     if (other.OffsetTC2T != 0F) {
       OffsetTC2T = other.OffsetTC2T;
     }
-    if (other.DebugMode != global::mitevex.j1grpc.WorkingMode.AnalysisMode) {
+    if (other.DebugMode != global::mitevex.j1grpc.WorkingMode.DebugMode) {
       DebugMode = other.DebugMode;
     }
     sensorServiceList_.Add(other.sensorServiceList_);

@@ -17,7 +17,7 @@ namespace mitevex.j1grpc {
 
     /// <summary>Field number for the "Gas" field.</summary>
     public const int GasFieldNumber = 1;
-    private global::mitevex.j1grpc.VelocityGas gas_ = global::mitevex.j1grpc.VelocityGas.Zero;
+    private global::mitevex.j1grpc.VelocityGas gas_ = global::mitevex.j1grpc.VelocityGas.Unspecified;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::mitevex.j1grpc.VelocityGas Gas {
@@ -86,7 +86,7 @@ namespace mitevex.j1grpc {
     public override int GetHashCode() {
       int hash = 1;
       // Default fields are left out of the hash so it agrees with Equals on unset fields.
-      if (Gas != global::mitevex.j1grpc.VelocityGas.Zero) hash ^= Gas.GetHashCode();
+      if (Gas != global::mitevex.j1grpc.VelocityGas.Unspecified) hash ^= Gas.GetHashCode();
       if (Kpitot != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Kpitot);
       if (measures_ != null) hash ^= Measures.GetHashCode();
       if (_unknownFields != null) {
@@ -110,7 +110,7 @@ namespace mitevex.j1grpc {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (Gas != global::mitevex.j1grpc.VelocityGas.Zero) {
+      if (Gas != global::mitevex.j1grpc.VelocityGas.Unspecified) {
         // Tag 8 is field 1 with wire type 0 (1 << 3 | 0), a varint. Zero-valued fields are never
         // written, so a reader sees zero Gas as absent.
         output.WriteRawTag(8);
@@ -136,7 +136,7 @@ namespace mitevex.j1grpc {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
-      if (Gas != global::mitevex.j1grpc.VelocityGas.Zero) {
+      if (Gas != global::mitevex.j1grpc.VelocityGas.Unspecified) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Gas);
       }
       if (Kpitot != 0D) {
@@ -160,7 +160,7 @@ namespace mitevex.j1grpc {
         return;
       }
       // Default values in other count as unset, so merging can never reset a field to zero.
-      if (other.Gas != global::mitevex.j1grpc.VelocityGas.Zero) {
+      if (other.Gas != global::mitevex.j1grpc.VelocityGas.Unspecified) {
         Gas = other.Gas;
       }
       if (other.Kpitot != 0D) {

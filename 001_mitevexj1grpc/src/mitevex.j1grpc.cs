@@ -22,7 +22,7 @@ namespace mitevex.j1grpc {
   /// writer call InternalMergeFrom and InternalWriteTo directly instead of going through the stream
   /// methods.
   /// </summary>
-  public sealed class PrintPopupState : pb::IMessage<PrintPopupState>, pb::IBufferMessage {
+  public sealed partial class PrintPopupState : pb::IMessage<PrintPopupState>, pb::IBufferMessage {
     /// <summary>
     /// One shared parser whose factory builds a fresh empty instance for every parse, so parsing
     /// never reuses or mutates an existing message.
@@ -33,8 +33,6 @@ namespace mitevex.j1grpc {
     /// or goes through UnknownFieldSet helpers that accept null.
     /// </summary>
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<PrintPopupState> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
@@ -73,126 +71,6 @@ namespace mitevex.j1grpc {
       // Delegates to the copy constructor, so setting a property on the clone never changes the
       // source, or the other way round.
       return new PrintPopupState(this);
-    }
-
-    /// <summary>Field number for the CallerIsQr field.</summary>
-    public const int CallerIsQrFieldNumber = 1;
-    private bool callerIsQr_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool CallerIsQr {
-      get { return callerIsQr_; }
-      set {
-        callerIsQr_ = value;
-      }
-    }
-
-    /// <summary>Field number for the ShowPopup field.</summary>
-    public const int ShowPopupFieldNumber = 2;
-    private bool showPopup_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool ShowPopup {
-      get { return showPopup_; }
-      set {
-        showPopup_ = value;
-      }
-    }
-
-    /// <summary>Field number for the PrintPopupMode field.</summary>
-    public const int PrintPopupModeFieldNumber = 3;
-    /// <summary>
-    /// Stored as an unsigned integer with no range check: any uint is accepted and written as a
-    /// varint, for example 3 in one byte and 300 in two.
-    /// </summary>
-    private uint printPopupMode_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public uint PrintPopupMode {
-      get { return printPopupMode_; }
-      set {
-        printPopupMode_ = value;
-      }
-    }
-
-    /// <summary>Field number for the Title field.</summary>
-    public const int TitleFieldNumber = 4;
-    /// <summary>
-    /// Starts as empty rather than null, so the Length checks in the other methods never throw;
-    /// RealTime, LastSample and Average follow the same rule.
-    /// </summary>
-    private string title_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Title {
-      get { return title_; }
-      set {
-        // Rejects null with an ArgumentNullException, keeping the non-null invariant that the
-        // Length checks rely on; assign an empty string to clear the title instead.
-        title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
-
-    /// <summary>Field number for the ShowRealTimeButton field.</summary>
-    public const int ShowRealTimeButtonFieldNumber = 5;
-    private bool showRealTimeButton_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool ShowRealTimeButton {
-      get { return showRealTimeButton_; }
-      set {
-        showRealTimeButton_ = value;
-      }
-    }
-
-    /// <summary>Field number for the RealTime field.</summary>
-    public const int RealTimeFieldNumber = 6;
-    private string realTime_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string RealTime {
-      get { return realTime_; }
-      set {
-        realTime_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
-
-    /// <summary>Field number for the ShowLastSampleButton field.</summary>
-    public const int ShowLastSampleButtonFieldNumber = 7;
-    private bool showLastSampleButton_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool ShowLastSampleButton {
-      get { return showLastSampleButton_; }
-      set {
-        showLastSampleButton_ = value;
-      }
-    }
-
-    /// <summary>Field number for the LastSample field.</summary>
-    public const int LastSampleFieldNumber = 8;
-    private string lastSample_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string LastSample {
-      get { return lastSample_; }
-      set {
-        lastSample_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
-    }
-
-    /// <summary>Field number for the ShowAverageButton field.</summary>
-    public const int ShowAverageButtonFieldNumber = 9;
-    private bool showAverageButton_;
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public bool ShowAverageButton {
-      get { return showAverageButton_; }
-      set {
-        showAverageButton_ = value;
-      }
-    }
-
-    /// <summary>Field number for the Average field.</summary>
-    public const int AverageFieldNumber = 10;
-    private string average_ = "";
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public string Average {
-      get { return average_; }
-      set {
-        average_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
-      }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
