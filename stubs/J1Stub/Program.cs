@@ -1,0 +1,22 @@
+// Stand-in for the J1 analyzer device. Usage: J1Stub [ADDRESS]   (default 127.0.0.1)
+using System;
+using System.Threading;
+using mitevex.j1grpc.Core;
+
+namespace J1Stub
+{
+    public static class Program
+    {
+        public static void Main(string[] args)
+        {
+            var host = args.Length > 0 ? args[0] : "127.0.0.1";
+            var stub = new StubHost();
+            stub.Start(host);
+            Console.WriteLine($"J1 stand-in serving gRPC on {host}:{Constants.J1_PORT}. Ctrl+C stops it.");
+            var stop = new ManualResetEventSlim();
+            Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
+            stop.Wait();
+            stub.StopAsync().GetAwaiter().GetResult();
+        }
+    }
+}
