@@ -10,6 +10,7 @@ namespace J1ClientExample
     /// <summary>
     /// Usage: J1Client ADDRESS. Reads the header stream, sets and reads back the frequency and the
     /// water-trap LED, and pings over Sdk.
+    /// J1Client ADDRESS FILE: updates the analyzer's software with FILE, printing status and progress.
     /// </summary>
     public static class Program
     {
@@ -17,9 +18,11 @@ namespace J1ClientExample
         {
             if (args.Length < 1)
             {
-                Console.Error.WriteLine("usage: J1Client ADDRESS");
+                Console.Error.WriteLine("usage: J1Client ADDRESS [FILE]");
                 return 2;
             }
+            if (args.Length > 1)
+                return await Update(args[0], args[1]);
 
             var channel = new Channel(args[0], Constants.J1_PORT, ChannelCredentials.Insecure);
             try
@@ -50,6 +53,27 @@ namespace J1ClientExample
             {
                 await channel.ShutdownAsync();
             }
+        }
+
+        static async Task<int> Update(string ip, string file)
+        {
+            var seen = "";
+            var update = UpdateCallbacks.Create(ip, null, u =>
+            {
+                var now = u.Status + " " + u.FwUploadingProgress + "%";
+                if (now != seen)
+                    Console.WriteLine(seen = now);
+            });
+
+            await update.StartCheckIPForSwUpdate();
+            if (update.Status != e_SwUpdateStatus.Idle)
+                return 1;
+
+            update.FwFile = file;
+            update.StartSwUpdate();
+            while (update.Status != e_SwUpdateStatus.Completed && update.Status != e_SwUpdateStatus.AnyError)
+                await Task.Delay(200);
+            return update.Status == e_SwUpdateStatus.Completed ? 0 : 1;
         }
     }
 }

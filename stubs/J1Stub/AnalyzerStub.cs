@@ -31,7 +31,10 @@ namespace J1Stub
             bool autozero;
             lock (_lock) { autozero = AutozeroPending; AutozeroPending = false; }
             if (autozero)
+            {
                 await responseStream.WriteAsync(Header(true));
+                await Task.Delay(1000);
+            }
             await responseStream.WriteAsync(Header(false));
         }
 

@@ -1,4 +1,5 @@
-// Stand-in for the J1 analyzer device: serves the stubs' Analyzer and Sdk services over gRPC.
+// Stand-in for the J1 analyzer device: serves the stubs' Analyzer and Sdk services over gRPC and
+// the update server on port 8080.
 using System.Threading.Tasks;
 using Grpc.Core;
 using mitevex.j1grpc;
@@ -10,7 +11,10 @@ namespace J1Stub
     {
         public AnalyzerStub Analyzer { get; } = new AnalyzerStub();
         public SdkStub Sdk { get; } = new SdkStub();
+        public UpdateServer Update { get; }
         Server _Grpc;
+
+        public StubHost() => Update = new UpdateServer(Analyzer);
 
         public void Start(string host, int grpcPort = Constants.J1_PORT)
         {
@@ -20,10 +24,12 @@ namespace J1Stub
                 Ports = { new ServerPort(host, grpcPort, ServerCredentials.Insecure) },
             };
             _Grpc.Start();
+            Update.StartAsync(host).GetAwaiter().GetResult();
         }
 
         public async Task StopAsync()
         {
+            await Update.StopAsync();
             if (_Grpc != null)
                 await _Grpc.ShutdownAsync();
         }
