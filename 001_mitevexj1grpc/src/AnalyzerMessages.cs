@@ -16,7 +16,7 @@ namespace mitevex.j1grpc {
   public enum tipoSensorDetail {
     [pbr::OriginalName("ia")] Ia = 0,
     [pbr::OriginalName("is")] Is = 1,
-    [pbr::OriginalName("nameCodeSeitron")] NameCodeSeitron = 2,
+    [pbr::OriginalName("nameCodeGalrelia")] NameCodeGalrelia = 2,
     [pbr::OriginalName("gas")] Gas = 3,
     [pbr::OriginalName("serialNumber")] SerialNumber = 4,
     [pbr::OriginalName("temperature")] Temperature = 5,

@@ -70,7 +70,15 @@ namespace J1ClientExample
                 return 1;
 
             update.FwFile = file;
-            update.StartSwUpdate();
+            try
+            {
+                update.StartSwUpdate();
+            }
+            catch (Exception x)
+            {
+                Console.Error.WriteLine("update error: " + x.Message);
+                return 1;
+            }
             while (update.Status != e_SwUpdateStatus.Completed && update.Status != e_SwUpdateStatus.AnyError)
                 await Task.Delay(200);
             return update.Status == e_SwUpdateStatus.Completed ? 0 : 1;
