@@ -32,6 +32,9 @@ namespace J1Stub
         /// <summary>Makes /upload answer 500 and keep nothing.</summary>
         public bool RefuseUpload { get; set; }
 
+        /// <summary>Makes /ws end with a close handshake instead of dropping the connection.</summary>
+        public bool CloseGracefully { get; set; }
+
         public Task StartAsync(string host)
         {
             var builder = WebApplication.CreateSlimBuilder();
@@ -74,8 +77,8 @@ namespace J1Stub
 
         /// <summary>
         /// Waits for an upload, then reports the install: each step reads the file in quarters and
-        /// sends its percent. Then it drops the connection with no close handshake and the analyzer
-        /// runs its autozero.
+        /// sends its percent. Then it drops the connection with no close handshake (or closes it, with
+        /// CloseGracefully) and the analyzer runs its autozero.
         /// </summary>
         async Task Status(HttpContext context)
         {
@@ -111,7 +114,10 @@ namespace J1Stub
             }
             _Analyzer.AutozeroPending = true;
             await Task.Delay(1000);
-            context.Abort();
+            if (CloseGracefully)
+                await socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "rebooting", CancellationToken.None);
+            else
+                context.Abort();
         }
     }
 }

@@ -59,13 +59,16 @@ namespace UnitTests
          {   await standIn.DisposeAsync ();   }
       }
 
-      [Fact]
-      public async Task UpdateUploadsInstallsRebootsAndEndsCompletedAfterTheAutozero ()
+      [Theory]
+      [InlineData (false)]
+      [InlineData (true)]
+      public async Task UpdateUploadsInstallsRebootsAndEndsCompletedAfterTheAutozero (bool closeGracefully)
       {
          var   standIn  = new StandIn ();
          await standIn.InitializeAsync ();
          try
          {
+            standIn.Stub.Update.CloseGracefully = closeGracefully;
             var   file     = FirmwareFile (5000);
             var   update   = NewUpdate ();
             update.FwFile  = file;

@@ -353,6 +353,9 @@ namespace mitevex.j1grpc.Core
 
                         SWU_I($"[{iteration}]Got {result?.Count} bytes. EOF={result?.EndOfMessage}");
 
+                        if (result.MessageType == WebSocketMessageType.Close)
+                            _StatusWebSocket.Abort();
+
                         if (result.EndOfMessage == true && result.Count > 0)
                         {
                             try
@@ -411,10 +414,11 @@ namespace mitevex.j1grpc.Core
                             Thread.Sleep(SLEEP_MS);
                         }
 
+                        Channel channel = null;
                         try
                         {
                             SWU_I($"GRPC run software update to {_AnalyzerIP}:{Constants.J1_PORT}");
-                            var channel = new Channel(_AnalyzerIP, Constants.J1_PORT, ChannelCredentials.Insecure);
+                            channel = new Channel(_AnalyzerIP, Constants.J1_PORT, ChannelCredentials.Insecure);
                             var deadline = DateTime.UtcNow.AddSeconds(3); // wait 3 seconds
                             // The 3 s deadline limits the wait for the analyzer after reboot. If
                             // it is not Ready, zeroing is skipped, but the update is still
@@ -456,6 +460,7 @@ namespace mitevex.j1grpc.Core
                         catch (Exception x)
                         {
                             SWU_E("GRPC run software update to " + _AnalyzerIP, x);
+                            channel?.ShutdownAsync();
                         }
 
                         Status = e_SwUpdateStatus.Completed;
