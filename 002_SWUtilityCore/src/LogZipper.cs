@@ -128,11 +128,12 @@ namespace SW.Utility.Core
 
          try
          {
-            // The temp file is deleted only on failure; on success it stays behind.
+            // The temp file is deleted both on success and on failure.
             tempFile = Path.GetTempFileName ();
             File.WriteAllBytes (tempFile, contentToZip);
 
             Zip (tempFile, fullZipPath);
+            File.Delete (tempFile);
          }
          catch (Exception ex)
          {
