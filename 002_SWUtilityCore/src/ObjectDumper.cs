@@ -80,7 +80,7 @@ namespace SW.Utility.Core
                // Elements past the depth limit are skipped entirely, with no placeholder.
                if (depthCur >= 0)
                {
-                  var   ss = Dump (ee, true, true, depthTotal, depthCur);
+                  var   ss = ee == null ? "null" : Dump (ee, true, true, depthTotal, depthCur);
                   sb += string.Format ("{0} [{1}] {2}", ss, i++, Environment.NewLine);
                }
             }

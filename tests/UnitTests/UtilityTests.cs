@@ -53,6 +53,7 @@ namespace UnitTests
          public byte[]  Raw         = { 0x41, 0x42 };
          public char[]  Chars       = { 'a', 'b', '\0', '\0' };
          public Inner   Child       = new Inner ();
+         public string[] Names      = { "first", null };
          public string  Name        { get; set; } = "dumped";
       }
 
@@ -70,6 +71,7 @@ namespace UnitTests
          Assert.Contains (" - Child: [OBJECT]", shallow);
          Assert.Contains ("-Inner", deep);
          Assert.Contains (" - Deep: [OBJECT]5", deep);
+         Assert.Contains ("null [1] ", deep);
          Assert.Contains (" - Name: dumped", props);
          Assert.DoesNotContain ("Raw", props);
       }
