@@ -95,16 +95,13 @@ namespace SW.Utility.Core
          if (o is ulong)               {  var v = (ulong)o;   return string.Format ("{0}", v);  }
          if (o is bool)                {  var v = (bool)o;    return v.ToString();  }
 
-         object   oo   = o;
-
          try
          {
             // Enums print by name; values beyond the depth limit print as "[OBJECT]" followed by
             // their ToString.
             if (o.GetType().IsEnum)
             {
-               Array   enVals = Enum.GetValues (o.GetType());
-               return oo.ToString();
+               return o.ToString();
             }
          }
          catch (Exception ex)
@@ -112,8 +109,7 @@ namespace SW.Utility.Core
 
          if (depthCur >= 0)
          {
-            var   s = Dump (o, true, true, depthTotal, depthCur);
-            return s;
+            return Dump (o, true, true, depthTotal, depthCur);
          }
 
          return "[OBJECT]" + o?.ToString();

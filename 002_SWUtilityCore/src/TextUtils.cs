@@ -52,8 +52,7 @@ namespace SW.Utility.Core
             if (s.Length > maxStringLength)
                 s = s.Substring(0, maxStringLength);
 
-            byte[] b    = null;
-            b = utf8_or_ascii ? System.Text.Encoding.UTF8.GetBytes (s) : System.Text.Encoding.ASCII.GetBytes (s);
+            byte[] b    = utf8_or_ascii ? System.Text.Encoding.UTF8.GetBytes (s) : System.Text.Encoding.ASCII.GetBytes (s);
             // Drops characters from the end until the encoding fits, so a multi-byte UTF-8
             // character is never split. Example: "Hello" in a 6-byte buffer fits as 5 bytes plus
             // 0.
