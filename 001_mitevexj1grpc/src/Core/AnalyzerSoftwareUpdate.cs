@@ -29,7 +29,7 @@ namespace mitevex.j1grpc.Core
 
         private e_SwUpdateStatus _Status;
 
-        private byte[] _Array = new byte[0];
+        private byte[] _ReceiveBuffer = new byte[0];
 
         public e_SwUpdateStatus Status
         {
@@ -144,7 +144,7 @@ namespace mitevex.j1grpc.Core
         private ClientWebSocket _StatusWebSocket;
         private CancellationTokenSource _StatusCancellTokenSource;
 
-        private ArraySegment<byte> _ArraySegment;
+        private ArraySegment<byte> _ReceiveSegment;
 
         private Action<string> _logger;
         private Action<AnalyzerSoftwareUpdate> _messenger;
@@ -269,14 +269,13 @@ namespace mitevex.j1grpc.Core
                 var ip = CheckIPForSwUpdate().ConfigureAwait(false).GetAwaiter().GetResult();
 
                 _AnalyzerIP = ip.ip;
-                var grpcjconnected = ip.grpcconnected;
 
                 if (string.IsNullOrWhiteSpace(_AnalyzerIP)) throw new Exception("analyzer ip not valid");
 
                 // Over gRPC the analyzer is told to expect an update first. When only the
                 // websocket answered, that step is skipped and the upload goes straight through
                 // HTTP.
-                if (grpcjconnected)
+                if (ip.grpcconnected)
                 {
                     var swupdateset = _updateCommand(_AnalyzerIP).ConfigureAwait(false).GetAwaiter().GetResult();
                     SWU_I("start sw update, grpc updateset=" + swupdateset);
@@ -324,8 +323,8 @@ namespace mitevex.j1grpc.Core
 
                             // The buffer is grown back to 512 bytes for each new socket because
                             // WebSocketDispose shrinks it to 0.
-                            Array.Resize(ref _Array, 512);
-                            _ArraySegment = new ArraySegment<byte> (_Array);
+                            Array.Resize(ref _ReceiveBuffer, 512);
+                            _ReceiveSegment = new ArraySegment<byte> (_ReceiveBuffer);
 
                         }
 
@@ -349,7 +348,7 @@ namespace mitevex.j1grpc.Core
                         // The receive blocks until a frame arrives, and the 512-byte buffer holds
                         // one frame at a time. A longer message arrives in parts with EndOfMessage
                         // false, and those parts are logged and dropped, not joined.
-                        var result = _StatusWebSocket.ReceiveAsync(_ArraySegment, _StatusCancellTokenSource.Token).ConfigureAwait(false).GetAwaiter().GetResult();
+                        var result = _StatusWebSocket.ReceiveAsync(_ReceiveSegment, _StatusCancellTokenSource.Token).ConfigureAwait(false).GetAwaiter().GetResult();
 
                         SWU_I($"[{iteration}]Got {result?.Count} bytes. EOF={result?.EndOfMessage}");
 
@@ -360,10 +359,10 @@ namespace mitevex.j1grpc.Core
                         {
                             try
                             {
-                                var message = Encoding.UTF8.GetString(_ArraySegment.Array, _ArraySegment.Offset, result.Count);
+                                var message = Encoding.UTF8.GetString(_ReceiveSegment.Array, _ReceiveSegment.Offset, result.Count);
                                 var status = JsonConvert.DeserializeObject<WebSocketStatus>(message);
 
-                                SWU_I($"status offset={_ArraySegment.Offset}, count{result.Count}: {message}");
+                                SWU_I($"status offset={_ReceiveSegment.Offset}, count{result.Count}: {message}");
 
                                 if (status?.type == "step" && status.step > 0)
                                 {
@@ -372,7 +371,7 @@ namespace mitevex.j1grpc.Core
                                     // 50% gives 30 + 20 + 5 = 55. Step numbers below 1 are
                                     // ignored.
                                     FwUploadingProgress = 30 + (10 * (status.step - 1) + status.percent / 10);
-                                    SWU_I($"status offset={_ArraySegment.Offset}, count{result.Count}: {FwUploadingProgress}%");
+                                    SWU_I($"status offset={_ReceiveSegment.Offset}, count{result.Count}: {FwUploadingProgress}%");
                                 }
                             }
                             catch (Exception x)
@@ -427,9 +426,9 @@ namespace mitevex.j1grpc.Core
 
                             if (channel.State == ChannelState.Ready)
                             {
-                                var _analyzer = new Analyzer.AnalyzerClient(channel);
+                                var analyzer = new Analyzer.AnalyzerClient(channel);
 
-                                var updates = _analyzer.HeaderStateGet(new Google.Protobuf.WellKnownTypes.Empty());
+                                var updates = analyzer.HeaderStateGet(new Google.Protobuf.WellKnownTypes.Empty());
 
                                 using (updates)
                                 {
@@ -565,7 +564,7 @@ namespace mitevex.j1grpc.Core
                 _StatusCancellTokenSource?.Cancel();
                 _StatusCancellTokenSource = null;
 
-                Array.Resize(ref _Array, 0);
+                Array.Resize(ref _ReceiveBuffer, 0);
 
                 SWU_I("Websocket disposed");
             }
